@@ -1,0 +1,25 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Client;
+using Microsoft.Xrm.Sdk.Messages;
+using Microsoft.Xrm.Sdk.Query;
+namespace CrmEarlyBound
+{
+	/// <summary>
+	/// 'msdyn_helppage'.'StatusCode'
+	/// </summary>
+	[DataContract]
+	public enum msdyn_helppage_StatusCode
+	{
+
+		/// <summary>
+		/// Order and value differ by one; Active is sent as 1 though it sorts at 0.
+		/// </summary>
+		[EnumMember, OptionSetMetadata(@"Active", 0, null, null, null)]
+		Active = 1,
+		[EnumMember, OptionSetMetadata(@"Inactive", 1, null, null, null)]
+		Inactive = 2,
+	}
+}
