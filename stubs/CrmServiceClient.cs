@@ -25,11 +25,7 @@ namespace Microsoft.Xrm.Tooling.Connector
         /// </summary>
         public OrganizationResponse Execute(OrganizationRequest request)
         {
-            var upsert = request as UpsertRequest;
-            if (upsert == null)
-                throw new NotSupportedException(request.RequestName + " is not supported by the in-memory organisation.");
-
-            Entity target = upsert.Target;
+            Entity target = ((UpsertRequest)request).Target;
             if (!records.TryGetValue(target.LogicalName, out var table))
                 records[target.LogicalName] = table = new Dictionary<Guid, Entity>();
             Guid id = target.Id == Guid.Empty ? Guid.NewGuid() : target.Id;
@@ -51,11 +47,7 @@ namespace Microsoft.Xrm.Tooling.Connector
         /// </summary>
         public EntityCollection RetrieveMultiple(QueryBase query)
         {
-            var fetch = query as FetchExpression;
-            if (fetch == null)
-                throw new NotSupportedException(query.GetType().Name + " is not supported by the in-memory organisation.");
-
-            XElement entity = XDocument.Parse(fetch.Query).Root.Element("entity");
+            XElement entity = XDocument.Parse(((FetchExpression)query).Query).Root.Element("entity");
             string logicalName = (string)entity.Attribute("name");
             var conditions = entity.Descendants("condition").Where(c => (string)c.Attribute("operator") == "eq").ToList();
             var matches = new List<Entity>();
@@ -71,7 +63,7 @@ namespace Microsoft.Xrm.Tooling.Connector
                     }
                 }
             }
-            return new EntityCollection(matches) { EntityName = logicalName };
+            return new EntityCollection(matches);
         }
 
         private static string Value(Entity record, string attribute)
