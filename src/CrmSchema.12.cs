@@ -72,11 +72,11 @@ namespace CrmEarlyBound
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		[OptionSetMetadataAttribute("Draft", 0, "#0000ff", null, null)]
-		Draft = 0,
+		Draft = 192350000,
 		
 		[System.Runtime.Serialization.EnumMemberAttribute()]
 		[OptionSetMetadataAttribute("Published", 1, "#0000ff", null, null)]
-		Published = 1,
+		Published = 192350001,
 	}
 	
 	[System.Runtime.Serialization.DataContractAttribute()]
