@@ -21,7 +21,7 @@ namespace CydaDor.Tests
         private const string Inner = "d2f8b3a6-9e1c-4d57-a0b4-6c7d8e9f0a05";
         private const string HolidayRule = "f6b0d3e5-8c7a-4f29-ae14-4a5b6c7d8e07";
 
-        private const string CustomerServiceRow = "<result><calendarid>" + Outer + "</calendarid><name>Support hours</name><type>1</type><holidayschedulecalendarid>" + Holiday + "</holidayschedulecalendarid></result>";
+        private const string CustomerServiceRow = "<result><calendarid>" + Outer + "</calendarid><name>Support hours</name><type>1</type><businessunitid>3c9d2e41-7a5b-4f60-8e12-4b7c9d0e2f02</businessunitid><holidayschedulecalendarid>" + Holiday + "</holidayschedulecalendarid></result>";
         private const string HolidayRow = "<result><calendarid>" + Holiday + "</calendarid><name>Public holidays</name><type>2</type></result>";
         private const string Rules =
             "<result><calendarid>" + Outer + "</calendarid><innercalendarid>" + Inner + "</innercalendarid><pattern>FREQ=WEEKLY</pattern><duration>1440</duration></result>" +
@@ -42,10 +42,22 @@ namespace CydaDor.Tests
             Calendar outer = Find(client, Outer);
             Assert.Equal(Calendar_Type.CustomerService, outer.Type);
             Assert.Equal(new Guid(Holiday), outer.HolidayScheduleCalendarId.Id);
+            Assert.Equal("businessunit", outer.BusinessUnitId.LogicalName);
             Assert.Equal(new Guid(Inner), Assert.Single(outer.CalendarRules).InnerCalendarId.Id);
             Calendar holiday = Find(client, Holiday);
             Assert.Equal("Public holidays", holiday.Name);
             Assert.Equal("New Year's Day", Assert.Single(holiday.CalendarRules).Name);
+        }
+
+        [Fact]
+        public void OuterRuleWithoutInnerCalendarLeavesTheInnerCalendarAsWritten()
+        {
+            var client = new CrmServiceClient("AuthType=OAuth;Url=https://localhost/;");
+
+            var lines = Run(client, CustomerServiceRow, Rules + "<result><calendarid>" + Outer + "</calendarid><duration>60</duration></result>");
+
+            Assert.Equal(new[] { "Holiday Record created", "CS Inner Cal Record created", "CS Outer Cal Record created" }, lines);
+            Assert.Single(Find(client, Inner).CalendarRules);
         }
 
         [Fact]

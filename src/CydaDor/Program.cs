@@ -108,7 +108,7 @@ namespace CydaDor
 
                                             if ((calendar.Element("businessunitid") != null) && (calendar.Element("businessunitid").Value != null))
                                             {
-                                                holidayScheduleCal.BusinessUnitId = new EntityReference("team", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
+                                                holidayScheduleCal.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
                                             }
 
                                             if ((calendar.Element("calendarid") != null) && (calendar.Element("calendarid").Value != null))
@@ -144,8 +144,8 @@ namespace CydaDor
                         // The business unit is always set to the same fixed reference whenever the
                         // export row has a businessunitid. The exported value itself is never
                         // read.
-                        timeOffRequest.BusinessUnitId = new EntityReference("team", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
-                        outerCalendarStandard.BusinessUnitId = new EntityReference("team", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
+                        timeOffRequest.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
+                        outerCalendarStandard.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
                     }
                     if ((xls.SelectSingleNode("calendarid") != null) && (xls.SelectSingleNode("calendarid").InnerText != null))
                     {
@@ -328,6 +328,8 @@ namespace CydaDor
                         // calRuleListStandard.
                         calRuleListStandard.Add(crule2);
                     }
+                    if (crule2.InnerCalendarId == null)
+                        continue;
                     innerCalendar.CalendarRules = calRuleListInner;
 
                     //Upsert the calendar data
