@@ -593,13 +593,13 @@ namespace CrmEarlyBound
 		Completed = 6,
 		[EnumMember]
 		[OptionSetMetadata(@"In Progress", 1, null, null, null)]
-		InProgress = 0,
+		InProgress = 1,
 		[EnumMember]
 		[OptionSetMetadata(@"Pending", 4, null, null, null)]
 		Pending = 4,
 		[EnumMember]
 		[OptionSetMetadata(@"Proposed", 0, null, null, null)]
-		Proposed = 1,
+		Proposed = 0,
 		[EnumMember]
 		[OptionSetMetadata(@"System Aborted", 5, null, null, null)]
 		SystemAborted = 5,
