@@ -51,12 +51,12 @@ namespace CydaDor
                 #region Converting Calendar data from source solution to Calendar object 
                 foreach (XmlNode xls in ls)
                 {
-                    Calendar timeOffRequest = new Calendar();
-                    Calendar outerCalendarStandard = new Calendar();
+                    Calendar sourceCalendar = new Calendar();
+                    Calendar innerCalendar = new Calendar();
                     // This object is passed as the inner calendar of the customer-service
                     // calendar, so its type is set to inner from the start. Its Id is assigned
                     // later, once per outer rule.
-                    outerCalendarStandard.Type = Calendar_Type.InnerCalendartype;
+                    innerCalendar.Type = Calendar_Type.InnerCalendartype;
 
                     if ((xls.SelectSingleNode("type") != null) && (xls.SelectSingleNode("type").InnerText != null))
                     {
@@ -65,7 +65,7 @@ namespace CydaDor
                         // FormatException.
                         if (Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 1)
                         {
-                            timeOffRequest.Type = Calendar_Type.CustomerService;
+                            sourceCalendar.Type = Calendar_Type.CustomerService;
 
                             if (xls.SelectSingleNode("holidayschedulecalendarid") != null)
                             {
@@ -74,7 +74,7 @@ namespace CydaDor
                                     // The reference is set whether or not the holiday schedule
                                     // already exists in the target, so the customer-service
                                     // calendar always carries the id found in the export.
-                                    timeOffRequest.HolidayScheduleCalendarId = new EntityReference("calendar", new Guid(xls.SelectSingleNode("holidayschedulecalendarid").InnerText));
+                                    sourceCalendar.HolidayScheduleCalendarId = new EntityReference("calendar", new Guid(xls.SelectSingleNode("holidayschedulecalendarid").InnerText));
 
                                     // The holiday schedule is upserted here, before the
                                     // customer-service calendar that points at it through
@@ -129,14 +129,14 @@ namespace CydaDor
                         }
                         if (Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 2)
                         {
-                            timeOffRequest.Type = Calendar_Type.HolidaySchedule;
+                            sourceCalendar.Type = Calendar_Type.HolidaySchedule;
                         }
                     }
 
 
                     if ((xls.SelectSingleNode("name") != null) && (xls.SelectSingleNode("name").InnerText != null))
                     {
-                        timeOffRequest.Name = xls.SelectSingleNode("name").InnerText;
+                        sourceCalendar.Name = xls.SelectSingleNode("name").InnerText;
                     }
 
                     if ((xls.SelectSingleNode("businessunitid") != null) && (xls.SelectSingleNode("businessunitid").InnerText != null))
@@ -144,16 +144,16 @@ namespace CydaDor
                         // The business unit is always set to the same fixed reference whenever the
                         // export row has a businessunitid. The exported value itself is never
                         // read.
-                        timeOffRequest.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
-                        outerCalendarStandard.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
+                        sourceCalendar.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
+                        innerCalendar.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
                     }
                     if ((xls.SelectSingleNode("calendarid") != null) && (xls.SelectSingleNode("calendarid").InnerText != null))
                     {
-                        timeOffRequest.CalendarId = new Guid(xls.SelectSingleNode("calendarid").InnerText);
+                        sourceCalendar.CalendarId = new Guid(xls.SelectSingleNode("calendarid").InnerText);
                     }
                     if ((xls.SelectSingleNode("description") != null) && (xls.SelectSingleNode("description").InnerText != null))
                     {
-                        timeOffRequest.Description = xls.SelectSingleNode("description").InnerText;
+                        sourceCalendar.Description = xls.SelectSingleNode("description").InnerText;
                     }
 
                     // Type 1 rows go through the customer-service path and type 2 rows through the
@@ -163,11 +163,11 @@ namespace CydaDor
                     {
                         // The calendarid is read here without a null check. A type 1 or 2 row with
                         // no calendarid throws NullReferenceException.
-                        GetAssociatedCustomerServiceCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), timeOffRequest, outerCalendarStandard, targetSvc);
+                        GetAssociatedCustomerServiceCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), sourceCalendar, innerCalendar, targetSvc);
                     }
                     else if ((xls.SelectSingleNode("type") != null) && Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 2)
                     {
-                        GetAssociatedHolidayScheduleCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), timeOffRequest, targetSvc);
+                        GetAssociatedHolidayScheduleCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), sourceCalendar, targetSvc);
                     }
                 }
                #endregion
