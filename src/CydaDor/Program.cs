@@ -46,10 +46,10 @@ namespace CydaDor
                 string calendarXmlPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Calendar.xml";
 
                 doc.Load(calendarXmlPath);   // Loads an XML file into the DOM object
-                XmlNodeList ls = doc.DocumentElement.SelectNodes("/resultset/result"); // Loads each result node into ls
+                XmlNodeList calendarRows = doc.DocumentElement.SelectNodes("/resultset/result"); // Loads each result node into calendarRows
 
                 #region Converting Calendar data from source solution to Calendar object 
-                foreach (XmlNode xls in ls)
+                foreach (XmlNode calendarRow in calendarRows)
                 {
                     Calendar sourceCalendar = new Calendar();
                     Calendar innerCalendar = new Calendar();
@@ -58,33 +58,33 @@ namespace CydaDor
                     // later, once per outer rule.
                     innerCalendar.Type = Calendar_Type.InnerCalendartype;
 
-                    if ((xls.SelectSingleNode("type") != null) && (xls.SelectSingleNode("type").InnerText != null))
+                    if ((calendarRow.SelectSingleNode("type") != null) && (calendarRow.SelectSingleNode("type").InnerText != null))
                     {
                         // XmlNode.InnerText is never null, so the null check above always passes.
                         // An empty type element reaches Convert.ToInt32("") and throws
                         // FormatException.
-                        if (Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 1)
+                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 1)
                         {
                             sourceCalendar.Type = Calendar_Type.CustomerService;
 
-                            if (xls.SelectSingleNode("holidayschedulecalendarid") != null)
+                            if (calendarRow.SelectSingleNode("holidayschedulecalendarid") != null)
                             {
-                                if (xls.SelectSingleNode("holidayschedulecalendarid").InnerText != null)
+                                if (calendarRow.SelectSingleNode("holidayschedulecalendarid").InnerText != null)
                                 {
                                     // The reference is set whether or not the holiday schedule
                                     // already exists in the target, so the customer-service
                                     // calendar always carries the id found in the export.
-                                    sourceCalendar.HolidayScheduleCalendarId = new EntityReference("calendar", new Guid(xls.SelectSingleNode("holidayschedulecalendarid").InnerText));
+                                    sourceCalendar.HolidayScheduleCalendarId = new EntityReference("calendar", new Guid(calendarRow.SelectSingleNode("holidayschedulecalendarid").InnerText));
 
                                     // The holiday schedule is upserted here, before the
                                     // customer-service calendar that points at it through
                                     // HolidayScheduleCalendarId, so the reference already resolves
                                     // in the target. It is built only when the target has no
                                     // calendar with that id; an existing one is left untouched.
-                                    if (!IsCalendarExist(targetSvc, new Guid(xls.SelectSingleNode("holidayschedulecalendarid").InnerText)))
+                                    if (!IsCalendarExist(targetSvc, new Guid(calendarRow.SelectSingleNode("holidayschedulecalendarid").InnerText)))
                                     {
                                         Calendar holidayScheduleCal = new Calendar();
-                                        Guid holidayScheduleGuid = new Guid(xls.SelectSingleNode("holidayschedulecalendarid").InnerText);
+                                        Guid holidayScheduleGuid = new Guid(calendarRow.SelectSingleNode("holidayschedulecalendarid").InnerText);
 
                                         string calendarPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Calendar.xml";
                                         var xml = XDocument.Load(calendarPath);
@@ -94,11 +94,11 @@ namespace CydaDor
                                         // constructor throws while enumerating. If no row matches,
                                         // the loop body never runs, so Type, Name and the rest
                                         // stay unset on the upserted calendar.
-                                        var kindInfo = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == holidayScheduleGuid);
+                                        var holidayScheduleRows = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == holidayScheduleGuid);
 
                                         // If several rows share the id, later rows overwrite the
                                         // fields set by earlier ones.
-                                        foreach (var calendar in kindInfo)
+                                        foreach (var calendar in holidayScheduleRows)
                                         {
                                             holidayScheduleCal.Type = Calendar_Type.HolidaySchedule;
                                             if ((calendar.Element("name") != null) && (calendar.Element("name").Value != null))
@@ -127,19 +127,19 @@ namespace CydaDor
                                 }
                             }
                         }
-                        if (Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 2)
+                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 2)
                         {
                             sourceCalendar.Type = Calendar_Type.HolidaySchedule;
                         }
                     }
 
 
-                    if ((xls.SelectSingleNode("name") != null) && (xls.SelectSingleNode("name").InnerText != null))
+                    if ((calendarRow.SelectSingleNode("name") != null) && (calendarRow.SelectSingleNode("name").InnerText != null))
                     {
-                        sourceCalendar.Name = xls.SelectSingleNode("name").InnerText;
+                        sourceCalendar.Name = calendarRow.SelectSingleNode("name").InnerText;
                     }
 
-                    if ((xls.SelectSingleNode("businessunitid") != null) && (xls.SelectSingleNode("businessunitid").InnerText != null))
+                    if ((calendarRow.SelectSingleNode("businessunitid") != null) && (calendarRow.SelectSingleNode("businessunitid").InnerText != null))
                     {
                         // The business unit is always set to the same fixed reference whenever the
                         // export row has a businessunitid. The exported value itself is never
@@ -147,27 +147,27 @@ namespace CydaDor
                         sourceCalendar.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
                         innerCalendar.BusinessUnitId = new EntityReference("businessunit", new Guid("2953BD09-86F2-EB11-94EE-000D3A3E3D99"));
                     }
-                    if ((xls.SelectSingleNode("calendarid") != null) && (xls.SelectSingleNode("calendarid").InnerText != null))
+                    if ((calendarRow.SelectSingleNode("calendarid") != null) && (calendarRow.SelectSingleNode("calendarid").InnerText != null))
                     {
-                        sourceCalendar.CalendarId = new Guid(xls.SelectSingleNode("calendarid").InnerText);
+                        sourceCalendar.CalendarId = new Guid(calendarRow.SelectSingleNode("calendarid").InnerText);
                     }
-                    if ((xls.SelectSingleNode("description") != null) && (xls.SelectSingleNode("description").InnerText != null))
+                    if ((calendarRow.SelectSingleNode("description") != null) && (calendarRow.SelectSingleNode("description").InnerText != null))
                     {
-                        sourceCalendar.Description = xls.SelectSingleNode("description").InnerText;
+                        sourceCalendar.Description = calendarRow.SelectSingleNode("description").InnerText;
                     }
 
                     // Type 1 rows go through the customer-service path and type 2 rows through the
                     // holiday path. Rows with any other type, or with no type element, are mapped
                     // but never written to the target.
-                    if ((xls.SelectSingleNode("type") != null) && Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 1)
+                    if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 1)
                     {
                         // The calendarid is read here without a null check. A type 1 or 2 row with
                         // no calendarid throws NullReferenceException.
-                        GetAssociatedCustomerServiceCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), sourceCalendar, innerCalendar, targetSvc);
+                        GetAssociatedCustomerServiceCalendarRule(new Guid(calendarRow.SelectSingleNode("calendarid").InnerText), sourceCalendar, innerCalendar, targetSvc);
                     }
-                    else if ((xls.SelectSingleNode("type") != null) && Convert.ToInt32(xls.SelectSingleNode("type").InnerText) == 2)
+                    else if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 2)
                     {
-                        GetAssociatedHolidayScheduleCalendarRule(new Guid(xls.SelectSingleNode("calendarid").InnerText), sourceCalendar, targetSvc);
+                        GetAssociatedHolidayScheduleCalendarRule(new Guid(calendarRow.SelectSingleNode("calendarid").InnerText), sourceCalendar, targetSvc);
                     }
                 }
                #endregion
@@ -197,12 +197,12 @@ namespace CydaDor
                 // Each result in CalendarRule.xml must have a calendarid element holding a valid
                 // Guid. A missing element throws NullReferenceException and a bad value throws
                 // FormatException, and either one stops the whole calendar.
-                var iNKindInfo = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == calId);
+                var calendarRuleRows = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == calId);
                 CalendarRule crule = new CalendarRule();
                 CalendarRule crule2 = new CalendarRule();
                 List<CalendarRule> calRuleListStandard = new List<CalendarRule>();
                 List<CalendarRule> calRuleListInner = new List<CalendarRule>();
-                foreach (var calendarRule in iNKindInfo)
+                foreach (var calendarRule in calendarRuleRows)
                 {
                     crule = new CalendarRule();
                     crule2 = new CalendarRule();
@@ -277,8 +277,8 @@ namespace CydaDor
                         // This collects the rules whose calendarid is the inner calendar id. These
                         // are the detailed time rules (offset, subcode, timecode, effort) that
                         // belong to the inner calendar rather than to the outer one.
-                        var iNIKindInfo = xmlIn.Element("resultset").Elements("result").Where(F => new Guid(F.Element("calendarid").Value) == innerCalendar.Id);
-                        foreach (var calendarRuleInner in iNIKindInfo)
+                        var innerCalendarRuleRows = xmlIn.Element("resultset").Elements("result").Where(F => new Guid(F.Element("calendarid").Value) == innerCalendar.Id);
+                        foreach (var calendarRuleInner in innerCalendarRuleRows)
                         {
                             crule = new CalendarRule();
                             if ((calendarRuleInner.Element("offset") != null) && (calendarRuleInner.Element("offset").Value != null))
@@ -379,10 +379,10 @@ namespace CydaDor
                 var xml = XDocument.Load(calendarRulePath);
                 // This selects the holiday rules whose calendarid matches the holiday schedule
                 // being written. Each matching row becomes one rule on that calendar.
-                var iNKindInfo = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == calId);
+                var calendarRuleRows = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == calId);
 
                 List<CalendarRule> calendarRuleList = new List<CalendarRule>();
-                foreach (var calendarRule in iNKindInfo)
+                foreach (var calendarRule in calendarRuleRows)
                 {
                     CalendarRule calendarRulenew = new CalendarRule();
                     if ((calendarRule.Element("name") != null) && (calendarRule.Element("name").Value != null))
