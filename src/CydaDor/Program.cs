@@ -198,74 +198,74 @@ namespace CydaDor
                 // Guid. A missing element throws NullReferenceException and a bad value throws
                 // FormatException, and either one stops the whole calendar.
                 var calendarRuleRows = xml.Element("resultset").Elements("result").Where(E => new Guid(E.Element("calendarid").Value) == calId);
-                CalendarRule crule = new CalendarRule();
-                CalendarRule crule2 = new CalendarRule();
+                CalendarRule innerRule = new CalendarRule();
+                CalendarRule outerRule = new CalendarRule();
                 List<CalendarRule> calRuleListStandard = new List<CalendarRule>();
                 List<CalendarRule> calRuleListInner = new List<CalendarRule>();
                 foreach (var calendarRule in calendarRuleRows)
                 {
-                    crule = new CalendarRule();
-                    crule2 = new CalendarRule();
+                    innerRule = new CalendarRule();
+                    outerRule = new CalendarRule();
                     // The list is recreated for each outer rule, so every inner calendar upsert
                     // carries only the rules read for that inner calendar and not those of earlier
                     // ones.
                     calRuleListInner = new List<CalendarRule>();
                     if ((calendarRule.Element("calendarid") != null) && (calendarRule.Element("calendarid").Value != null))
                     {
-                        crule2.CalendarId = new EntityReference("calendar", new Guid(calendarRule.Element("calendarid").Value));
+                        outerRule.CalendarId = new EntityReference("calendar", new Guid(calendarRule.Element("calendarid").Value));
                     }
                     if ((calendarRule.Element("calendarruleid") != null) && (calendarRule.Element("calendarruleid").Value != null))
                     {
-                        crule2.Id = new Guid(calendarRule.Element("calendarruleid").Value);
+                        outerRule.Id = new Guid(calendarRule.Element("calendarruleid").Value);
                     }
                     if ((calendarRule.Element("effectiveintervalend") != null) && (calendarRule.Element("effectiveintervalend").Value != null))
                     {
                         // Convert.ToDateTime parses with the current culture, so the exported date
                         // format has to match the culture of the machine running the tool.
-                        crule2.EffectiveIntervalEnd = Convert.ToDateTime(calendarRule.Element("effectiveintervalend").Value);
+                        outerRule.EffectiveIntervalEnd = Convert.ToDateTime(calendarRule.Element("effectiveintervalend").Value);
                     }
                     if ((calendarRule.Element("isselected") != null) && (calendarRule.Element("isselected").Value != null))
                     {
                         // Only the value 1 maps to true. 0 or any other integer maps to false, and
                         // text that is not an integer throws.
-                        crule2.IsSelected = Convert.ToInt32(calendarRule.Element("isselected").Value) == 1 ? true : false;
+                        outerRule.IsSelected = Convert.ToInt32(calendarRule.Element("isselected").Value) == 1 ? true : false;
                     }
                     if ((calendarRule.Element("groupdesignator") != null) && (calendarRule.Element("groupdesignator").Value != null))
                     {
-                        crule2.GroupDesignator = calendarRule.Element("groupdesignator").Value;
+                        outerRule.GroupDesignator = calendarRule.Element("groupdesignator").Value;
                     }
                     if ((calendarRule.Element("rank") != null) && (calendarRule.Element("rank").Value != null))
                     {
-                        crule2.Rank = Convert.ToInt32(calendarRule.Element("rank").Value);
+                        outerRule.Rank = Convert.ToInt32(calendarRule.Element("rank").Value);
                     }
                     if ((calendarRule.Element("pattern") != null) && (calendarRule.Element("pattern").Value != null))
                     {
-                        crule2.Pattern = calendarRule.Element("pattern").Value;
+                        outerRule.Pattern = calendarRule.Element("pattern").Value;
                     }
                     if ((calendarRule.Element("isvaried") != null) && (calendarRule.Element("isvaried").Value != null))
                     {
-                        crule2.IsVaried = Convert.ToInt32(calendarRule.Element("isvaried").Value) == 1 ? true : false;
+                        outerRule.IsVaried = Convert.ToInt32(calendarRule.Element("isvaried").Value) == 1 ? true : false;
                     }
                     if ((calendarRule.Element("description") != null) && (calendarRule.Element("description").Value != null))
                     {
-                        crule2.Description = calendarRule.Element("description").Value;
+                        outerRule.Description = calendarRule.Element("description").Value;
                     }
                     if ((calendarRule.Element("duration") != null) && (calendarRule.Element("duration").Value != null))
                     {
-                        crule2.Duration = Convert.ToInt32(calendarRule.Element("duration").Value);
+                        outerRule.Duration = Convert.ToInt32(calendarRule.Element("duration").Value);
                     }
                     if ((calendarRule.Element("timezonecode") != null) && (calendarRule.Element("timezonecode").Value != null))
                     {
-                        crule2.TimeZoneCode = Convert.ToInt32(calendarRule.Element("timezonecode").Value);
+                        outerRule.TimeZoneCode = Convert.ToInt32(calendarRule.Element("timezonecode").Value);
                     }
                     if ((calendarRule.Element("starttime") != null) && (calendarRule.Element("starttime").Value != null))
                     {
-                        crule2.StartTime = Convert.ToDateTime(calendarRule.Element("starttime").Value);
+                        outerRule.StartTime = Convert.ToDateTime(calendarRule.Element("starttime").Value);
                     }
 
                     if ((calendarRule.Element("innercalendarid") != null) && (calendarRule.Element("innercalendarid").Value != null))
                     {
-                        crule2.InnerCalendarId = new EntityReference("calendar", new Guid(calendarRule.Element("innercalendarid").Value));
+                        outerRule.InnerCalendarId = new EntityReference("calendar", new Guid(calendarRule.Element("innercalendarid").Value));
 
                         // The same inner Calendar object is reused for every outer rule. Its Id is
                         // replaced here with the inner calendar id of the current rule, so each
@@ -280,55 +280,55 @@ namespace CydaDor
                         var innerCalendarRuleRows = xmlIn.Element("resultset").Elements("result").Where(F => new Guid(F.Element("calendarid").Value) == innerCalendar.Id);
                         foreach (var calendarRuleInner in innerCalendarRuleRows)
                         {
-                            crule = new CalendarRule();
+                            innerRule = new CalendarRule();
                             if ((calendarRuleInner.Element("offset") != null) && (calendarRuleInner.Element("offset").Value != null))
                             {
-                                crule.Offset = Convert.ToInt32(calendarRuleInner.Element("offset").Value);
+                                innerRule.Offset = Convert.ToInt32(calendarRuleInner.Element("offset").Value);
                             }
                             if ((calendarRuleInner.Element("rank") != null) && (calendarRuleInner.Element("rank").Value != null))
                             {
-                                crule.Rank = Convert.ToInt32(calendarRuleInner.Element("rank").Value);
+                                innerRule.Rank = Convert.ToInt32(calendarRuleInner.Element("rank").Value);
                             }
                             if ((calendarRuleInner.Element("subcode") != null) && (calendarRuleInner.Element("subcode").Value != null))
                             {
-                                crule.SubCode = Convert.ToInt32(calendarRuleInner.Element("subcode").Value);
+                                innerRule.SubCode = Convert.ToInt32(calendarRuleInner.Element("subcode").Value);
                             }
                             if ((calendarRuleInner.Element("timecode") != null) && (calendarRuleInner.Element("timecode").Value != null))
                             {
-                                crule.TimeCode = Convert.ToInt32(calendarRuleInner.Element("timecode").Value);
+                                innerRule.TimeCode = Convert.ToInt32(calendarRuleInner.Element("timecode").Value);
                             }
                             if ((calendarRuleInner.Element("issimple") != null) && (calendarRuleInner.Element("issimple").Value != null))
                             {
-                                crule.IsSimple = Convert.ToInt32(calendarRuleInner.Element("issimple").Value) == 1 ? true : false;
+                                innerRule.IsSimple = Convert.ToInt32(calendarRuleInner.Element("issimple").Value) == 1 ? true : false;
                             }
                             if ((calendarRuleInner.Element("duration") != null) && (calendarRuleInner.Element("duration").Value != null))
                             {
-                                crule.Duration = Convert.ToInt32(calendarRuleInner.Element("duration").Value);
+                                innerRule.Duration = Convert.ToInt32(calendarRuleInner.Element("duration").Value);
                             }
                             if ((calendarRuleInner.Element("timezonecode") != null) && (calendarRuleInner.Element("timezonecode").Value != null))
                             {
-                                crule.TimeZoneCode = Convert.ToInt32(calendarRuleInner.Element("timezonecode").Value);
+                                innerRule.TimeZoneCode = Convert.ToInt32(calendarRuleInner.Element("timezonecode").Value);
                             }
                             if ((calendarRuleInner.Element("calendarruleid") != null) && (calendarRuleInner.Element("calendarruleid").Value != null))
                             {
-                                crule.Id = new Guid(calendarRuleInner.Element("calendarruleid").Value);
+                                innerRule.Id = new Guid(calendarRuleInner.Element("calendarruleid").Value);
                             }
                             if ((calendarRuleInner.Element("effort") != null) && (calendarRuleInner.Element("effort").Value != null))
                             {
-                                crule.Effort = Convert.ToInt32(calendarRuleInner.Element("effort").Value);
+                                innerRule.Effort = Convert.ToInt32(calendarRuleInner.Element("effort").Value);
                             }
                             // Unlike the fields above, calendarid is read unguarded. This is safe
                             // only because the filter above already required the element to exist
                             // on every row.
-                            crule.CalendarId = new EntityReference("calendar", new Guid(calendarRuleInner.Element("calendarid").Value));
-                            calRuleListInner.Add(crule);
+                            innerRule.CalendarId = new EntityReference("calendar", new Guid(calendarRuleInner.Element("calendarid").Value));
+                            calRuleListInner.Add(innerRule);
                         }
                         // Only outer rules that name an inner calendar are kept for the outer
                         // calendar. A rule without innercalendarid is read but left out of
                         // calRuleListStandard.
-                        calRuleListStandard.Add(crule2);
+                        calRuleListStandard.Add(outerRule);
                     }
-                    if (crule2.InnerCalendarId == null)
+                    if (outerRule.InnerCalendarId == null)
                         continue;
                     innerCalendar.CalendarRules = calRuleListInner;
 
