@@ -63,7 +63,7 @@ namespace CydaDor
                         // XmlNode.InnerText is never null, so the null check above always passes.
                         // An empty type element reaches Convert.ToInt32("") and throws
                         // FormatException.
-                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 1)
+                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == (int)Calendar_Type.CustomerService)
                         {
                             sourceCalendar.Type = Calendar_Type.CustomerService;
 
@@ -127,7 +127,7 @@ namespace CydaDor
                                 }
                             }
                         }
-                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 2)
+                        if (Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == (int)Calendar_Type.HolidaySchedule)
                         {
                             sourceCalendar.Type = Calendar_Type.HolidaySchedule;
                         }
@@ -159,13 +159,13 @@ namespace CydaDor
                     // Type 1 rows go through the customer-service path and type 2 rows through the
                     // holiday path. Rows with any other type, or with no type element, are mapped
                     // but never written to the target.
-                    if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 1)
+                    if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == (int)Calendar_Type.CustomerService)
                     {
                         // The calendarid is read here without a null check. A type 1 or 2 row with
                         // no calendarid throws NullReferenceException.
                         GetAssociatedCustomerServiceCalendarRule(new Guid(calendarRow.SelectSingleNode("calendarid").InnerText), sourceCalendar, innerCalendar, targetSvc);
                     }
-                    else if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == 2)
+                    else if ((calendarRow.SelectSingleNode("type") != null) && Convert.ToInt32(calendarRow.SelectSingleNode("type").InnerText) == (int)Calendar_Type.HolidaySchedule)
                     {
                         GetAssociatedHolidayScheduleCalendarRule(new Guid(calendarRow.SelectSingleNode("calendarid").InnerText), sourceCalendar, targetSvc);
                     }
